@@ -1445,9 +1445,7 @@ namespace F917
 			// Global\ or Local\ prefixes.
 			MutexName = zsc.aMojiDelSitei(MutexName,"\\");
 			if( zsc.aLenM(MutexName) > 60 ) {
-				// The result of aLeftM is discarded here, so the name is not shortened and keeps
-				// its full length.
-				zsc.aLeftM(MutexName,60);
+				MutexName = zsc.aLeftM(MutexName,60);
 			}
 			System.Threading.Mutex Mut = new System.Threading.Mutex(false, MutexName);
 			// A zero timeout only tests ownership; if another process holds the mutex, this one
@@ -3314,9 +3312,7 @@ namespace F917
 			if ( sc.aMidM(sCom,1,1) == "F" || sc.aMidM(sCom,1,1) == "C" ) {
 				//４文字の場合。
 				if ( iLen == 4 ) {
-					// This s1 already carries "Info.Afi", which is appended a second time below,
-					// so a four-character command yields a file name ending "Info.AfiInfo.Afi".
-					s1 = sCom + "Info.Afi";	//プロジェクト情報・ファイル名。
+					s1 = sCom;	//プロジェクト情報・ファイル名。
 					s2 = sCom;	//プロジェクト名。
 				}
 				//表示文字数が６文字以上の場合。

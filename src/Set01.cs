@@ -7,7 +7,6 @@ using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 
 using Com1;
-using Com2;
 using HelpForm2;
 
 #endregion
@@ -2089,7 +2088,7 @@ namespace F917
 			// aMidM start at 1.
 			if ( sc.aMidM(wstr,1,1) == "F" | sc.aMidM(wstr,1,1) == "C" ) {
 				if ( llen == 4 ) {
-					code_name = wstr + "Info.Afi";
+					code_name = wstr;
 					pro_name = wstr;
 				}
 				// A slash must sit at position 5, right after a four-character code. Otherwise
