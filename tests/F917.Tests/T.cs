@@ -115,6 +115,17 @@ namespace F917.Tests
 		}
 
 		///	<summary>
+		///	ウィンドウ・マネージャーの返事を待つ間、メッセージを処理する。
+		///	</summary>
+		public static void Pump()
+		{
+			for (int i1 = 0; i1 < 10; i1++) {
+				Application.DoEvents();
+				System.Threading.Thread.Sleep(50);
+			}
+		}
+
+		///	<summary>
 		///	private メソッドの呼び出し
 		///	</summary>
 		public static object Call(object o, string name, params object[] args)
@@ -155,7 +166,7 @@ namespace F917.Tests
 		}
 
 		///	<summary>
-		///	act の間に開いたメッセージボックスを、button で閉じる。その文章を返す。
+		///	act の間に開いたメッセージボックスを、button（無い場合は最初のボタン）で閉じる。その文章を返す。
 		///	</summary>
 		public static List<string> Msg(string button, Action act)
 		{
@@ -165,7 +176,7 @@ namespace F917.Tests
 				foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) {
 					if (f.GetType().Name == "MessageBoxForm" && f.Visible) {
 						lst.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
-						f.Controls.OfType<Button>().First(b => b.Text == button).PerformClick();
+						f.Controls.OfType<Button>().OrderBy(b => b.Text != button).First().PerformClick();
 					}
 				}
 			};
