@@ -265,28 +265,55 @@ namespace F917.Tests
 		}
 
 		///	<summary>
+		///	xdotool の出力
+		///	</summary>
+		private static string sub_Xdo(string args)
+		{
+			System.Diagnostics.Process x = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("xdotool", args) { UseShellExecute = false, RedirectStandardOutput = true });
+			string s1 = x.StandardOutput.ReadToEnd().Trim();
+			x.WaitForExit();
+			return s1;
+		}
+
+		///	<summary>
+		///	名前（正規表現）が合うウィンドウを待つ。
+		///	</summary>
+		private static string sub_XdoFind(string name)
+		{
+			string sWin = "";
+			for (int i1 = 0; i1 < 100 && sWin == ""; i1++) {
+				System.Threading.Thread.Sleep(200);
+				sWin = sub_Xdo("search --name \"" + name + "\"");
+			}
+			Assert.True(sWin != "", name);
+			return sWin;
+		}
+
+		///	<summary>
 		///	cmd=F001/Work、cmd=F001：F001Info.Afi を使い、メッセージは「'&lt;F001&gt; Work'」で始まる。
+		///	設定画面の名前も「'&lt;F001&gt; Work' 情報ﾌｧｲﾙを使用」で終わる。（メッセージの後は全角の空白）
 		///	</summary>
 		[Fact]
 		public void CommandLine_PicksInfoFile()
 		{
 			T.Clean();
-			foreach (string[] sa in new[] { new[] { "cmd=F001/Work", "'<F001> Work'" }, new[] { "cmd=F001", "'<F001> F001'" } }) {
+			foreach (string[] sa in new[] { new[] { "cmd=F001", "'<F001> F001'" }, new[] { "cmd=F001/Work", "'<F001> Work'" } }) {
 				string sF = Path.Combine(T.Arc, "F917", "Info", "F001Info.Afi");
 				if (File.Exists(sF)) {
 					File.Delete(sF);
 				}
-				System.Diagnostics.Process p = System.Diagnostics.Process.Start("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "F917.exe") + "\" " + sa[0]);
+				System.Diagnostics.ProcessStartInfo psi = new System.Diagnostics.ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "F917.exe") + "\" " + sa[0]) { UseShellExecute = false };
+				//スタートと同じフォント。無いと部品が広がり、「?」が切り取られる。
+				psi.EnvironmentVariables["FONTCONFIG_FILE"] = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "fonts.conf");
+				System.Diagnostics.Process p = System.Diagnostics.Process.Start(psi);
 				try {
-					string sWin = "";
-					for (int i1 = 0; i1 < 100 && sWin == ""; i1++) {
-						System.Threading.Thread.Sleep(200);
-						System.Diagnostics.Process x = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("xdotool", "search --name \"^" + sa[1] + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
-						sWin = x.StandardOutput.ReadToEnd().Trim();
-						x.WaitForExit();
-					}
-					Assert.NotEqual("", sWin);
+					sub_XdoFind("^" + sa[1]);
 					Assert.Equal("1", T.AfiRead("F001Info.Afi", "FormColor"));
+					if (sa[0] == "cmd=F001/Work") {
+						//このテストのプロセスの古い「?」も残るので、最後（新しいプロセス）のもの。
+						sub_Xdo("mousemove --window " + sub_XdoFind("^\\?$").Split('\n').Last() + " 5 5 click 1");
+						sub_XdoFind("'<F001> Work' ");
+					}
 				} finally {
 					p.Kill();
 					p.WaitForExit();
