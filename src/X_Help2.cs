@@ -48,6 +48,7 @@ namespace HelpForm2
 			// textHelp
 			// 
 			this.textHelp.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.textHelp.Font = new System.Drawing.Font("ＭＳ ゴシック", 9F);
 			this.textHelp.Multiline = true;
 			this.textHelp.Name = "textHelp";
 			this.textHelp.ReadOnly = true;
