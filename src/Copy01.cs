@@ -1412,7 +1412,7 @@ namespace F917
 			this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
 			this.MaximizeBox = false;
 			this.Name = "Copy01";
-			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+			this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
 			this.Text = "ワンクリック･バックアップ-F917";
 			this.Load += new System.EventHandler(this.Copy01_Load);
 			this.Closed += new System.EventHandler(this.Copy01_Closed);

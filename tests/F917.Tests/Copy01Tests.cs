@@ -323,8 +323,7 @@ namespace F917.Tests
 		}
 
 		///	<summary>
-		///	ウィンドウ：閉じると位置を記録し、次はロード時に画面内のその位置に置く。最小化、ドラッグ、不透明度。
-		///	（Mono は CenterScreen のフォームを Load の後に中央へ移すので、位置は Load の終わりで見る。）
+		///	ウィンドウ：閉じると位置を記録し、次は画面内のその位置に開く。最小化、ドラッグ、不透明度。
 		///	</summary>
 		[Fact]
 		public void Window_PositionMinimiseDragOpacity()
@@ -334,10 +333,10 @@ namespace F917.Tests
 			f.Close();
 			Assert.Equal("120", T.AfiRead("MainInfo.Afi", "FormLeft"));
 			Assert.Equal("90", T.AfiRead("MainInfo.Afi", "FormTop"));
-			f = sub_Load();
+			f = T.Open<Copy01>();
 			try {
-				Assert.Equal(new System.Drawing.Point(120, 90), gLoadPoint);
-				f.Location = new System.Drawing.Point(120, 90);
+				T.Pump();
+				Assert.Equal(new System.Drawing.Point(120, 90), f.Location);
 
 				T.Call(f, "labelTitle_MouseDown", null, new MouseEventArgs(MouseButtons.Left, 1, 10, 10, 0));
 				T.Call(f, "labelTitle_MouseMove", null, new MouseEventArgs(MouseButtons.Left, 0, 30, 25, 0));
@@ -356,11 +355,11 @@ namespace F917.Tests
 				f.Close();
 			}
 			T.Afi("MainInfo.Afi", "FormTop=5000", "FormLeft=-900", "Opacity=100");
-			f = sub_Load();
+			f = T.Open<Copy01>();
 			try {
-				Assert.Equal(new System.Drawing.Point(-10, new zClasSc().GetDisplaySize(2) - 400), gLoadPoint);
-
 				T.Pump();
+				Assert.Equal(new System.Drawing.Point(-10, new zClasSc().GetDisplaySize(2) - 400), f.Location);
+
 				T.Click(f, "labelMini_Click");
 				T.Pump();
 				Assert.Equal(FormWindowState.Minimized, f.WindowState);
@@ -372,22 +371,6 @@ namespace F917.Tests
 			} finally {
 				f.Close();
 			}
-		}
-
-		///	<summary>
-		///	Load の終わりのウィンドウの位置
-		///	</summary>
-		private System.Drawing.Point gLoadPoint;
-
-		///	<summary>
-		///	メイン画面を開き、Load の終わりの位置を gLoadPoint に取る。
-		///	</summary>
-		private Copy01 sub_Load()
-		{
-			Copy01 f = new Copy01();
-			f.Load += (s, e) => gLoadPoint = f.Location;
-			f.Show();
-			return f;
 		}
 
 		///	<summary>
