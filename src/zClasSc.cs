@@ -790,7 +790,7 @@ namespace Com1
 		}
 
 		///	<summary>
-		///	ファイルのコピー（上書き、更新日時はそのまま）
+		///	ファイルのコピー（上書き、更新日時はそのまま）。コピー先のフォルダが無い場合は作る。
 		///	</summary>
 		public bool FileCopy(string from, string to)
 		{
@@ -798,6 +798,7 @@ namespace Com1
 			try {
 				string sM = FilePathHost(from);
 				string sS = FilePathHost(to);
+				Directory.CreateDirectory(Path.GetDirectoryName(sS));
 				File.Copy(sM, sS, true);
 				File.SetLastWriteTime(sS, File.GetLastWriteTime(sM));
 				return true;

@@ -150,7 +150,7 @@ namespace F917.Tests
 		}
 
 		///	<summary>
-		///	ドロップ：フォルダ１つ、同じフォルダのファイル複数を、「はい」でコピー先へコピーする。
+		///	ドロップ：同じフォルダのファイル複数（コピー先のフォルダはまだ無い）、フォルダ１つを、「はい」でコピー先へコピーする。
 		///	</summary>
 		[Fact]
 		public void Drop_CopiesFolderOrFiles()
@@ -161,13 +161,13 @@ namespace F917.Tests
 			T.Put("src/x.txt", "x");
 			T.Put("src/y.txt", "y");
 			try {
-				Assert.Contains("1 個のファイルまたは、フォルダが指定されています。", T.Msg("Yes", () => T.Call(f, "labelCopySaki1_DragDrop", null, T.Drop(T.Host + "src/Work"))).Single());
-				Assert.Equal("●●●\u30002/2 個のファイルのコピーに成功しました。 ●●●", T.Text(f, "labelMessDisp"));
-				Assert.Equal("b", File.ReadAllText(T.Host + "bak/Work/sub/b.txt"));
-
-				T.Msg("Yes", () => T.Call(f, "labelCopySaki1_DragDrop", null, T.Drop(T.Host + "src/x.txt", T.Host + "src/y.txt")));
+				Assert.Contains("2 個のファイルまたは、フォルダが指定されています。", T.Msg("Yes", () => T.Call(f, "labelCopySaki1_DragDrop", null, T.Drop(T.Host + "src/x.txt", T.Host + "src/y.txt"))).Single());
 				Assert.Equal("●●●\u30002/2 個のファイルのコピーに成功しました。 ●●●", T.Text(f, "labelMessDisp"));
 				Assert.Equal("y", File.ReadAllText(T.Host + "bak/y.txt"));
+
+				T.Msg("Yes", () => T.Call(f, "labelCopySaki1_DragDrop", null, T.Drop(T.Host + "src/Work")));
+				Assert.Equal("●●●\u30002/2 個のファイルのコピーに成功しました。 ●●●", T.Text(f, "labelMessDisp"));
+				Assert.Equal("b", File.ReadAllText(T.Host + "bak/Work/sub/b.txt"));
 			} finally {
 				f.Close();
 			}
