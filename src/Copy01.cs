@@ -2056,8 +2056,8 @@ namespace F917
 
 			this.sub_SetteiDisp();
 
-			// Files can be null when the drop carried no file list; Length would then throw.
-			int iSu = Files.Length;
+			// Files is null when the drop carried no file list, such as dropped text; that counts as none.
+			int iSu = ( Files == null ) ? 0 : Files.Length;
 
 			if ( iSu > 0 ) {
 				//確認。

@@ -150,7 +150,7 @@ namespace F917.Tests
 		}
 
 		///	<summary>
-		///	ドロップ：同じフォルダのファイル複数（コピー先のフォルダはまだ無い）、フォルダ１つを、「はい」でコピー先へコピーする。
+		///	ドロップ：同じフォルダのファイル複数（コピー先のフォルダはまだ無い）、フォルダ１つを、「はい」でコピー先へコピーする。ファイルでない文字列は何もしない。
 		///	</summary>
 		[Fact]
 		public void Drop_CopiesFolderOrFiles()
@@ -161,6 +161,7 @@ namespace F917.Tests
 			T.Put("src/x.txt", "x");
 			T.Put("src/y.txt", "y");
 			try {
+				Assert.Empty(T.Msg("Yes", () => T.Call(f, "labelCopySaki1_DragDrop", null, new DragEventArgs(new DataObject(DataFormats.Text, "abc"), 0, 0, 0, DragDropEffects.All, DragDropEffects.All))));
 				Assert.Contains("2 個のファイルまたは、フォルダが指定されています。", T.Msg("Yes", () => T.Call(f, "labelCopySaki1_DragDrop", null, T.Drop(T.Host + "src/x.txt", T.Host + "src/y.txt"))).Single());
 				Assert.Equal("●●●\u30002/2 個のファイルのコピーに成功しました。 ●●●", T.Text(f, "labelMessDisp"));
 				Assert.Equal("y", File.ReadAllText(T.Host + "bak/y.txt"));
