@@ -292,7 +292,7 @@ namespace F917.Tests
 
 		///	<summary>
 		///	cmd=F001/Work、cmd=F001：F001Info.Afi を使い、メッセージは「'&lt;F001&gt; Work'」で始まる。
-		///	設定画面の名前も「'&lt;F001&gt; Work' 情報ﾌｧｲﾙを使用」で終わる。（メッセージの後は全角の空白）
+		///	設定画面の名前も「'&lt;F001&gt; Work' 情報ﾌｧｲﾙを使用」（cmd=F001 は「'&lt;F001&gt; F001' …」）で終わる。（メッセージの後は全角の空白）
 		///	</summary>
 		[Fact]
 		public void CommandLine_PicksInfoFile()
@@ -310,11 +310,9 @@ namespace F917.Tests
 				try {
 					sub_XdoFind("^" + sa[1]);
 					Assert.Equal("1", T.AfiRead("F001Info.Afi", "FormColor"));
-					if (sa[0] == "cmd=F001/Work") {
-						//このテストのプロセスの古い「?」も残るので、最後（新しいプロセス）のもの。
-						sub_Xdo("mousemove --window " + sub_XdoFind("^\\?$").Split('\n').Last() + " 5 5 click 1");
-						sub_XdoFind("'<F001> Work' ");
-					}
+					//このテストのプロセスの古い「?」も残るので、最後（新しいプロセス）のもの。
+					sub_Xdo("mousemove --window " + sub_XdoFind("^\\?$").Split('\n').Last() + " 5 5 click 1");
+					sub_XdoFind(sa[1] + " ");
 				} finally {
 					p.Kill();
 					p.WaitForExit();
