@@ -3166,10 +3166,10 @@ namespace F917
 			int iPageNo = (gPageNo - 1) * 5;
 			if ( gCopyUseFL[1 + iPageNo] == "On" ) {
 				panelCopy1.Enabled = true;
-				labelCopyTitle1.Font = new System.Drawing.Font("ＭＳ ゴシック", (float)9, System.Drawing.FontStyle.Bold);
+				labelCopyTitle1.Font = new System.Drawing.Font("ＭＳ ゴシック", 9F, System.Drawing.FontStyle.Bold);
 			}else {
 				panelCopy1.Enabled = false;
-				labelCopyTitle1.Font = new System.Drawing.Font("ＭＳ ゴシック", (float)9);
+				labelCopyTitle1.Font = new System.Drawing.Font("ＭＳ ゴシック", 9F);
 			}
 			if ( gCopyBtUseFL[1 + iPageNo] == "On" ) {
 				buttonCopy1.Enabled = true;
@@ -3180,10 +3180,10 @@ namespace F917
 			//コピー項目の有効無効設定。
 			if ( gCopyUseFL[2 + iPageNo] == "On" ) {
 				panelCopy2.Enabled = true;
-				labelCopyTitle2.Font = new System.Drawing.Font("ＭＳ ゴシック", (float)9, System.Drawing.FontStyle.Bold);
+				labelCopyTitle2.Font = new System.Drawing.Font("ＭＳ ゴシック", 9F, System.Drawing.FontStyle.Bold);
 			}else {
 				panelCopy2.Enabled = false;
-				labelCopyTitle2.Font = new System.Drawing.Font("ＭＳ ゴシック", (float)9);
+				labelCopyTitle2.Font = new System.Drawing.Font("ＭＳ ゴシック", 9F);
 			}
 			if ( gCopyBtUseFL[2 + iPageNo] == "On" ) {
 				buttonCopy2.Enabled = true;
@@ -3194,10 +3194,10 @@ namespace F917
 			//コピー項目の有効無効設定。
 			if ( gCopyUseFL[3 + iPageNo] == "On" ) {
 				panelCopy3.Enabled = true;
-				labelCopyTitle3.Font = new System.Drawing.Font("ＭＳ ゴシック", (float)9, System.Drawing.FontStyle.Bold);
+				labelCopyTitle3.Font = new System.Drawing.Font("ＭＳ ゴシック", 9F, System.Drawing.FontStyle.Bold);
 			}else {
 				panelCopy3.Enabled = false;
-				labelCopyTitle3.Font = new System.Drawing.Font("ＭＳ ゴシック", (float)9);
+				labelCopyTitle3.Font = new System.Drawing.Font("ＭＳ ゴシック", 9F);
 			}
 			if ( gCopyBtUseFL[3 + iPageNo] == "On" ) {
 				buttonCopy3.Enabled = true;
@@ -3208,10 +3208,10 @@ namespace F917
 			//コピー項目の有効無効設定。
 			if ( gCopyUseFL[4 + iPageNo] == "On" ) {
 				panelCopy4.Enabled = true;
-				labelCopyTitle4.Font = new System.Drawing.Font("ＭＳ ゴシック", (float)9, System.Drawing.FontStyle.Bold);
+				labelCopyTitle4.Font = new System.Drawing.Font("ＭＳ ゴシック", 9F, System.Drawing.FontStyle.Bold);
 			}else {
 				panelCopy4.Enabled = false;
-				labelCopyTitle4.Font = new System.Drawing.Font("ＭＳ ゴシック", (float)9);
+				labelCopyTitle4.Font = new System.Drawing.Font("ＭＳ ゴシック", 9F);
 			}
 			if ( gCopyBtUseFL[4 + iPageNo] == "On" ) {
 				buttonCopy4.Enabled = true;
@@ -3222,10 +3222,10 @@ namespace F917
 			//コピー項目の有効無効設定。
 			if ( gCopyUseFL[5 + iPageNo] == "On" ) {
 				panelCopy5.Enabled = true;
-				labelCopyTitle5.Font = new System.Drawing.Font("ＭＳ ゴシック", (float)9, System.Drawing.FontStyle.Bold);
+				labelCopyTitle5.Font = new System.Drawing.Font("ＭＳ ゴシック", 9F, System.Drawing.FontStyle.Bold);
 			}else {
 				panelCopy5.Enabled = false;
-				labelCopyTitle5.Font = new System.Drawing.Font("ＭＳ ゴシック", (float)9);
+				labelCopyTitle5.Font = new System.Drawing.Font("ＭＳ ゴシック", 9F);
 			}
 			if ( gCopyBtUseFL[5 + iPageNo] == "On" ) {
 				buttonCopy5.Enabled = true;
