@@ -2173,12 +2173,7 @@ namespace F917
 			gCopySakiFolder = SakiFolder;
 
 			//コピー実行。
-			string s1 = @"\?";
-			int i2 = 1;
-
-			string sMF = MotoFolder;
-
-			if (!( sub_Copy3(sMF, SakiFolder, s1, i2) )) {
+			if (!( sub_Copy3(MotoFolder, SakiFolder, @"\?", 1) )) {
 				sc.aMessage("コピーに失敗しました。","");
 				labelMessDisp.Text = "";
 				gCopySeikouFL = 0;
