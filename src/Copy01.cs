@@ -2423,7 +2423,7 @@ namespace F917
 					sMotoFolderZen = MotoFolder + sZan;
 					sSakiFolderZen = SakiFolder + sZan;
 
-					//動機コピー。
+					//同期コピー。
 					sub_DoukiCopyDel(sMotoFolderZen, sSakiFolderZen);
 
 					//フォルダ内のファイルのリストを取得する。
@@ -2551,7 +2551,7 @@ namespace F917
 		}
 
 		///	<summary>
-		///	動機コピーの場合。ファイルの削除。
+		///	同期コピーの場合。ファイルの削除。
 		///	</summary>
 		private bool sub_DoukiCopyDel(string MotoFolder, string SakiFolder)
 		{

@@ -1374,8 +1374,8 @@ namespace F917
 			//Afiファイル読込み処理
 			sc.aAfiSet(gArcInfoFolder,gAfiName,15);
 			wint = sc.aAfiReadN("FormColor","w1",2);
-			// Any stored value other than 2 to 7, including a missing key (default 2 selects
-			// colour 2), that falls through selects colour 1.
+			// Any stored value other than 2 to 7 falls through and selects colour 1. A missing key
+			// stores the default "1" and so selects colour 1 as well.
 			switch ( wint ) {
 				case 2:
 					radioFcolor2.Checked = true;
